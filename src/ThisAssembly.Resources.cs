@@ -91,7 +91,7 @@ namespace HolzShots {
                         // A name can appear in the list and still return no stream. That case gets
                         // its own message with the full canonical name.
                         return Assembly.GetExecutingAssembly().GetManifestResourceStream(canonicalName)
-                                    ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'."); ;
+                                    ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'.");
                     }
                 }
             }
@@ -152,7 +152,7 @@ namespace HolzShots {
                             throw new InvalidOperationException($"Did not find required resource ending in '{resourceName}' in assembly '{assemblyName}'.");
                         }
                         return Assembly.GetExecutingAssembly().GetManifestResourceStream(canonicalName)
-                                    ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'."); ;
+                                    ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'.");
                     }
                 }
             }
@@ -211,7 +211,7 @@ namespace HolzShots {
                             throw new InvalidOperationException($"Did not find required resource ending in '{resourceName}' in assembly '{assemblyName}'.");
                         }
                         return Assembly.GetExecutingAssembly().GetManifestResourceStream(canonicalName)
-                                    ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'."); ;
+                                    ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'.");
                     }
                 }
             }
@@ -273,7 +273,7 @@ namespace HolzShots {
                                     throw new InvalidOperationException($"Did not find required resource ending in '{resourceName}' in assembly '{assemblyName}'.");
                                 }
                                 return Assembly.GetExecutingAssembly().GetManifestResourceStream(canonicalName)
-                                            ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'."); ;
+                                            ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'.");
                             }
                         }
                     }
@@ -335,7 +335,7 @@ namespace HolzShots {
                                     throw new InvalidOperationException($"Did not find required resource ending in '{resourceName}' in assembly '{assemblyName}'.");
                                 }
                                 return Assembly.GetExecutingAssembly().GetManifestResourceStream(canonicalName)
-                                            ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'."); ;
+                                            ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'.");
                             }
                         }
                     }
@@ -397,7 +397,7 @@ namespace HolzShots {
                                     throw new InvalidOperationException($"Did not find required resource ending in '{resourceName}' in assembly '{assemblyName}'.");
                                 }
                                 return Assembly.GetExecutingAssembly().GetManifestResourceStream(canonicalName)
-                                            ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'."); ;
+                                            ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'.");
                             }
                         }
                     }
@@ -459,7 +459,7 @@ namespace HolzShots {
                                     throw new InvalidOperationException($"Did not find required resource ending in '{resourceName}' in assembly '{assemblyName}'.");
                                 }
                                 return Assembly.GetExecutingAssembly().GetManifestResourceStream(canonicalName)
-                                            ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'."); ;
+                                            ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'.");
                             }
                         }
                     }
@@ -521,7 +521,7 @@ namespace HolzShots {
                                     throw new InvalidOperationException($"Did not find required resource ending in '{resourceName}' in assembly '{assemblyName}'.");
                                 }
                                 return Assembly.GetExecutingAssembly().GetManifestResourceStream(canonicalName)
-                                            ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'."); ;
+                                            ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'.");
                             }
                         }
                     }
@@ -583,7 +583,7 @@ namespace HolzShots {
                                     throw new InvalidOperationException($"Did not find required resource ending in '{resourceName}' in assembly '{assemblyName}'.");
                                 }
                                 return Assembly.GetExecutingAssembly().GetManifestResourceStream(canonicalName)
-                                            ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'."); ;
+                                            ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'.");
                             }
                         }
                     }
@@ -645,7 +645,7 @@ namespace HolzShots {
                                     throw new InvalidOperationException($"Did not find required resource ending in '{resourceName}' in assembly '{assemblyName}'.");
                                 }
                                 return Assembly.GetExecutingAssembly().GetManifestResourceStream(canonicalName)
-                                            ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'."); ;
+                                            ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'.");
                             }
                         }
                     }
@@ -707,7 +707,7 @@ namespace HolzShots {
                                     throw new InvalidOperationException($"Did not find required resource ending in '{resourceName}' in assembly '{assemblyName}'.");
                                 }
                                 return Assembly.GetExecutingAssembly().GetManifestResourceStream(canonicalName)
-                                            ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'."); ;
+                                            ?? throw new InvalidOperationException($"Did not find required resource '{canonicalName}' in assembly '{assemblyName}'.");
                             }
                         }
                     }
